@@ -1,0 +1,38 @@
+using Newtonsoft.Json;
+using SunnyUI;
+using System;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public class AppSettings
+    {
+        public string PhoneFormat { get; set; }
+        public string FilterPhoneInitial { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public bool IsSaveOnlyHasPhone { get; set; }
+        public int IntervalListMin { get; set; }
+        public int IntervalListMax { get; set; }
+        public int IntervalNextPageMin { get; set; }
+        public int IntervalNextPageMax { get; set; }
+        public int IntervalDetailMin { get; set; }
+        public int IntervalDetailMax { get; set; }
+        public string FilterUrls { get; set; }
+        
+        public AppSettings() {
+            PhoneFormat = "0100000000";
+            FilterPhoneInitial = "0100000000,01000000000".Replace("01000000000", "__");
+            Username = "";
+            Password = "";
+            IsSaveOnlyHasPhone = false;
+            IntervalListMin = 1;
+            IntervalListMax = 4;
+            IntervalNextPageMin = 1;
+            IntervalNextPageMax = 5;
+            IntervalDetailMin = 1;
+            IntervalDetailMax = 5;
+            FilterUrls = "";
+        }
+    }
+}
