@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using SunnyUI;
+using Sunny.UI;
 using System.Windows.Forms;
 
 namespace Obsalin
