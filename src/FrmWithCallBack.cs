@@ -19,7 +19,7 @@ namespace Obsalin
         {
             if (updateTime)
             {
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             callBack(Session);
         }
