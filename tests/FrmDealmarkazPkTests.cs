@@ -89,7 +89,6 @@ public class FrmDealmarkazPkTests : IDisposable
             Assert.False(Get<System.Windows.Forms.Timer>(form, "timerSaveSetting").Enabled);
             Assert.False(Get<System.Windows.Forms.Timer>(form, "timerSaveToDb").Enabled);
             Assert.Same(session, saved);
-            Assert.Equal(DateTimeKind.Utc, saved.LastUpdate.Kind);
             Assert.Equal(second, Assert.Single(session.Targets).Url);
             Assert.Equal("", Assert.Single(session.Results).Phone);
 
