@@ -22,7 +22,7 @@ namespace Obsalin
         
         public AppSettings() {
             PhoneFormat = "0100000000";
-            FilterPhoneInitial = "0100000000,01000000000".Replace("01000000000", "__");
+            FilterPhoneInitial = "0100000000,__";
             Username = "";
             Password = "";
             IsSaveOnlyHasPhone = false;
