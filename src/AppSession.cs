@@ -33,7 +33,7 @@ namespace Obsalin
             this.Name = name;
             this.LastProcess = "";
             this.SearchKeyword = "";
-            this.Category = global::Module1.SERT("", 880863344);
+            this.Category = Module1.SERT("", 880863344);
             this.TargetLimit = 10;
             this.Cfg = cfg;
             this.Targets = new List<LeadTarget>();
